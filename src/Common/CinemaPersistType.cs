@@ -1,0 +1,9 @@
+namespace Common
+{
+    public enum CinemaPersistType
+    {
+        ReleasesOfThisWeek,
+        AlwaysShowing,
+        Next
+    }
+}

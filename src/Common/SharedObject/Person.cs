@@ -1,0 +1,14 @@
+namespace Common.SharedObject
+{
+    using System.Runtime.Serialization;
+
+    [DataContract]
+    public class Person
+    {
+        [DataMember]
+        public string Name { get; set; }
+
+        [DataMember]
+        public string Link { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Common.SharedObject
+{
+    public enum ProviderConversationType
+    {
+        Facebook,
+        Skype
+    }
+}

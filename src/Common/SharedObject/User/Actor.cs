@@ -1,0 +1,9 @@
+namespace Common.SharedObject.User
+{
+    using System.Runtime.Serialization;
+
+    [DataContract]
+    public class Actor
+    {
+    }
+}
